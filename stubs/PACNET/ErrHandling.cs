@@ -4,7 +4,6 @@ namespace PACNET
 {
 	public enum ErrCode
 	{
-		NoError = 0,
 		OpenPortFailed = 0x10,
 		InvalidPortHandle = 0x11,
 		Timeout = 0x20,
