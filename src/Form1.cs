@@ -96,6 +96,8 @@ namespace I7k_cnt
 			}
 			
             UART.Close(hPort);
+			btnOpen.Enabled = true;
+			btnClose.Enabled = false;
 		}
 	}
 }

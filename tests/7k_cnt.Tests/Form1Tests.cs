@@ -123,6 +123,8 @@ namespace I7k_cnt.Tests
 			Open("1", "2");
 			Assert.Null(Click("button3_Click"));
 			Assert.Equal("1", Box("txtDiValue").Text);
+			Assert.True(form.btnOpen.Enabled);
+			Assert.False(form.btnClose.Enabled);
 		}
 
 		[Fact]
