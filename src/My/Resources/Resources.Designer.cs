@@ -19,8 +19,7 @@ namespace I7k_cnt.My.Resources
 			{
 				if (ReferenceEquals(_resMgr, null))
 				{
-					System.Resources.ResourceManager temp0 = new System.Resources.ResourceManager("_7k_cnt.Resources", typeof(Resources).Assembly);
-					_resMgr = temp0;
+					_resMgr = new System.Resources.ResourceManager("_7k_cnt.Resources", typeof(Resources).Assembly);
 				}
 				return _resMgr;
 			}
